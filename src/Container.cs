@@ -26,8 +26,14 @@ namespace Bririnia.MonoGame.UserInterface
     {
         public Rectangle Bounds;
 
-        public void SetLocation(int x, int y) => Bounds.Location = new Point(x, y);
+        public void SetLocation(int x, int y)
+        {
+            Bounds.Location = new Point(x, y);
+        }
 
-        public void SetSize(int width, int height) => Bounds.Size = new Point(width, height);
+        public void SetSize(int width, int height)
+        {
+            Bounds.Size = new Point(width, height);
+        }
     }
 }
