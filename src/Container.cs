@@ -18,7 +18,7 @@ namespace Bririnia.MonoGame.UserInterface
     {
         public bool Activation = true;
         public bool CanDrag = true;
-        public bool CanSeek = true;
+        public bool CanFocus = true;
     }
 
     /// <summary>[With] 布局属性</summary>

@@ -26,7 +26,7 @@ namespace Bririnia.MonoGame.UserInterface
             // before base initialization runs.
             InteractiveInfo.Activation = false;
             InteractiveInfo.CanDrag = false;
-            InteractiveInfo.CanSeek = false;
+            InteractiveInfo.CanFocus = false;
             LayoutInfo.SetLocation(0, 0);
             LayoutInfo.SetSize(UserInterfaceCore.Game.GraphicsDevice.Viewport.Width
                              , UserInterfaceCore.Game.GraphicsDevice.Viewport.Height);

@@ -18,7 +18,7 @@ public class MainInterfaceTests
         game.RunOneFrame();
         UserInterfaceCore.Initialize(game);
         var root = UserInterfaceCore.MainInterface;
-        Assert.False(root.InteractiveInfo.Activation || root.InteractiveInfo.CanDrag || root.InteractiveInfo.CanSeek);
+        Assert.False(root.InteractiveInfo.Activation || root.InteractiveInfo.CanDrag || root.InteractiveInfo.CanFocus);
         Assert.Equal(new Rectangle(0, 0, 800, 480), root.LayoutInfo.Bounds);
         SDL_SetWindowSize(game.Window.Handle, 640, 360);
         game.Window.ClientSizeChanged += (s, e) => game.Exit();
